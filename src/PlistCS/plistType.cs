@@ -1,19 +1,12 @@
 namespace PlistCS
 {
-
     /// <summary>
     /// Auto leaves the choice between binary and XML format to the plist code.
     /// </summary>
     public enum plistType
-
     {
-
         Auto,
-
         Binary,
-
         Xml
-
     }
-
 }
